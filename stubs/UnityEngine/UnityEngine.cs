@@ -137,22 +137,14 @@ namespace UnityEngine
 	{
 		public float r, g, b, a;
 
-		public Color(float r, float g, float b, float a)
-		{
-			this.r = r;
-			this.g = g;
-			this.b = b;
-			this.a = a;
-		}
-
 		public static Color white
 		{
-			get { return new Color(1, 1, 1, 1); }
+			get { return new Color { r = 1, g = 1, b = 1, a = 1 }; }
 		}
 
 		public static Color black
 		{
-			get { return new Color(0, 0, 0, 1); }
+			get { return new Color { a = 1 }; }
 		}
 	}
 
