@@ -716,13 +716,16 @@ public class giroscope : MonoBehaviour
 					reclam_rotator.reclam_money_on = true;
 				}
 				
-				// This is the only place that clears menu_collection. It also restores the time
-				// scale.
+				// This is the only place that clears menu_collection. It also closes the rating
+				// prompt and the dog page, whose blocks below would pause the game again, and
+				// restores the time scale.
 				if (GUI.Button(new Rect(Screen.width / 1.45f, Screen.height / 1.25f, Screen.width / 4, 128), button8, GUIStyle.none))
 				{
 					
 					Time.timeScale = 1;
 					menu_collection = false;
+					rate_gp = false;
+					collection_cat = false;
 					reclam_rotator.reclam_on_hard = true;
 				}
 				

@@ -129,13 +129,18 @@ public class ScreenTests
 	[Fact]
 	public void DogPage_ShowsTheTappedDogAndGoesBackToTheGrid()
 	{
-		string[] shows = Shows(Run(Folder("cat_save_01=1"), open + "tap 200 300\nwait 0.1\nshow\ntap 540 1400\nwait 0.1\nshow\n"));
+		string[] shows = Shows(Run(Folder("cat_save_01=1"), open + "tap 200 300\nwait 0.1\nshow\ntap 540 1400\nwait 0.1\nshow\n"
+			+ "tap 200 300\ntap 900 1580\nwait 6\nshow\n" + open + "wait 0.1\nshow\n"));
 		Assert.Contains("texture cat01 (270, 240, 540, 540)", shows[1]);
 		Assert.Contains("label \"Olden Lapis\"", shows[1]);
 		Assert.Contains("label \"Olden Lapis kind and innocent dog", shows[1]);
 		Assert.DoesNotContain("ramka", shows[1]);
 		Assert.Contains("button cat01 (108, 192, 270, 270)", shows[2]);
 		Assert.DoesNotContain("Olden Lapis", shows[2]);
+		// Closing the collection from a dog page lets the game go on and opens the grid next time.
+		Assert.Contains("label \"Keep search...\"", shows[3]);
+		Assert.Contains("button cat01 (108, 192, 270, 270)", shows[4]);
+		Assert.DoesNotContain("Olden Lapis", shows[4]);
 	}
 
 	[Fact]
@@ -173,5 +178,9 @@ public class ScreenTests
 		Assert.Equal(1, Count(russian, "label \"Вам понравилось? Оцените игру в Google Play\""));
 		Assert.DoesNotContain("open URL", russian);
 		Assert.Contains("rate_gp=1", Prefs(folder));
+
+		// Closing the collection while the prompt is open lets the game go on: a ping comes within 25 s.
+		shows = Shows(Run(Folder("poketballs=0\nrate_newgame=2"), Repeat(open + "show\n" + close + "wait 25\n", 40)));
+		Assert.Contains("instantiate radar_effect", shows[Array.FindIndex(shows, show => show.Contains("Did you like it?"))]);
 	}
 }
