@@ -25,7 +25,7 @@ public class giroscope : MonoBehaviour
 	/// <summary>
 	/// Roll from the last ping or ball drop; 7 drops a ball.
 	/// </summary>
-	int s;
+	int ball_roll;
 	/// <summary>
 	/// Number of collection openings counted toward the rating prompt, kept in PlayerPrefs.
 	/// </summary>
@@ -134,16 +134,16 @@ public class giroscope : MonoBehaviour
 			timein -= Time.deltaTime;
 			time_wave -= Time.deltaTime;
 			
-			// s holds the roll from the last ping, and a roll of exactly 7 drops one ball. The
-			// chance per ping falls as the dog gets closer: 1 in 11 far, 1 in 18 near, 1 in 30
-			// close. Rerolling s over 0 to 99 keeps the same roll from matching again.
+			// ball_roll holds the roll from the last ping, and a roll of exactly 7 drops one ball.
+			// The chance per ping falls as the dog gets closer: 1 in 11 far, 1 in 18 near, 1 in 30
+			// close. Rerolling ball_roll over 0 to 99 keeps the same roll from matching again.
 			// poket_ball_spawn_active must be set true again before another ball can appear.
-			if (s == 7 & poket_ball_spawn_active)
+			if (ball_roll == 7 & poket_ball_spawn_active)
 			{
 				
 				Instantiate (pball, new Vector3 (Random.Range(-2.3f, 2.3f), Random.Range(-2f, 3.3f), 1), Quaternion.Euler(0, 0 , 0));
 					
-				s = Random.Range(0,100);
+				ball_roll = Random.Range(0,100);
 				poket_ball_spawn_active = false;
 			}
 			
@@ -156,7 +156,7 @@ public class giroscope : MonoBehaviour
 			if (time_wave <= 0 & timein >= 20)
 			{
 				Instantiate (radar_effect, new Vector3 (2.11f, 6.23f, 2.6f), Quaternion.Euler(270, 0 , 0));
-				s = Random.Range(0,11);
+				ball_roll = Random.Range(0,11);
 				gameObject.audio.clip = ping;
 				gameObject.audio.Play ();
 				daleko = true;
@@ -172,7 +172,7 @@ public class giroscope : MonoBehaviour
 			if(time_wave <= 0 & timein >= 11 & time_wave <= 19)
 			{
 				Instantiate (radar_effect, new Vector3 (2.11f, 6.23f, 2.6f), Quaternion.Euler(270, 0 , 0));
-				s = Random.Range(0,18);
+				ball_roll = Random.Range(0,18);
 				gameObject.audio.clip = ping;
 				gameObject.audio.Play();
 				daleko = false;
@@ -189,7 +189,7 @@ public class giroscope : MonoBehaviour
 			if(time_wave <= 0 & timein >= 1 & time_wave <= 10)
 			{
 				Instantiate (radar_effect, new Vector3 (2.11f, 6.23f, 2.6f), Quaternion.Euler(270, 0 , 0));
-				s = Random.Range(0,30);
+				ball_roll = Random.Range(0,30);
 				gameObject.audio.clip = ping;
 				gameObject.audio.Play ();
 				daleko = false;
@@ -357,7 +357,7 @@ public class giroscope : MonoBehaviour
 					// The rating prompt is decided when the collection opens. Once "rate_gp" is
 					// saved by either prompt button, the prompt never shows again. Until then
 					// every opening adds 1 to the saved rate_newgame. From the third opening on,
-					// each one has a 1 in 4 chance, since a is 0 to 3.
+					// each one has a 1 in 4 chance, since rate_roll is 0 to 3.
 					if ( PlayerPrefs.HasKey("rate_gp"))
 					{
 						rate_gp = false;
@@ -365,10 +365,10 @@ public class giroscope : MonoBehaviour
 					
 					else
 					{
-						int a = Random.Range(0,4);
+						int rate_roll = Random.Range(0,4);
 						rate_newgame += 1;
 						PlayerPrefs.SetFloat("rate_newgame", rate_newgame);
-						if (a == 3 & rate_newgame >= 3)
+						if (rate_roll == 3 & rate_newgame >= 3)
 						{
 							rate_gp = true;
 						}
