@@ -141,7 +141,7 @@ public class giroscope : MonoBehaviour
 			if (ball_roll == 7 & poket_ball_spawn_active)
 			{
 				
-				Instantiate (pball, new Vector3 (Random.Range(-2.3f, 2.3f), Random.Range(-2f, 3.3f), 1), Quaternion.Euler(0, 0 , 0));
+				Instantiate (pball, new Vector3 (Random.Range(-2.3f, 2.3f), Random.Range(-2f, 3.3f), 1), Quaternion.identity);
 					
 				ball_roll = Random.Range(0,100);
 				poket_ball_spawn_active = false;
